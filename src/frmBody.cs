@@ -323,6 +323,7 @@ namespace LFSTweakS20._5Z
             this.txtDrive.Name = "txtDrive";
             this.txtDrive.Size = new System.Drawing.Size(100, 21);
             this.txtDrive.TabIndex = 60;
+            this.txtDrive.SelectedIndexChanged += new System.EventHandler(this.txtDrive_TextChanged);
             // 
             // carList
             // 
