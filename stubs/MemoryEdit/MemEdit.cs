@@ -40,10 +40,7 @@ namespace MemoryEdit
                     fs.Read(bytes, 0, length);
                 }
             }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
-            {
-                return new byte[length];
-            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) { }
             return bytes;
         }
 
