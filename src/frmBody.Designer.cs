@@ -18,7 +18,7 @@ namespace LFSTweakS20._5Z
         string version = "0.4.1";
         string presetsDirectory;
         bool fileChanged = true;
-        RegistryKey regKey = Registry.LocalMachine;
+        RegistryKey regKey = Registry.CurrentUser;
         int selGroup;
         string prevCar;
 
@@ -51,7 +51,7 @@ namespace LFSTweakS20._5Z
         {
             mem = new MemoryEdit.MemEdit("lfs");
             memUpdate();
-            presetsDirectory = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\LFSTweak", "presetsDirectory", null) ?? Application.StartupPath;
+            presetsDirectory = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\LFSTweak", "presetsDirectory", null) ?? Application.StartupPath;
             bodyList.SelectedIndex = 0;
             carList.SelectedIndex = 0;
             chkAutoSel.Checked = true;
@@ -207,9 +207,9 @@ namespace LFSTweakS20._5Z
 
             if (chkMaxValues.Checked)
             {
-                if (Convert.ToSingle(txtSDisp.Text) > Convert.ToSingle(txtMaxDispl.Text))
+                if (txtSDisp.Text.Length > 0 && txtMaxDispl.Text.Length > 0 && Convert.ToSingle(txtSDisp.Text) > Convert.ToSingle(txtMaxDispl.Text))
                     writeSingle(getOffset((int)Offset.MaxDisp), txtSDisp.Text);
-                if (Convert.ToInt16(txtSCyl.Text) > Convert.ToInt16(txtMaxCyl.Text))
+                if (txtSCyl.Text.Length > 0 && txtMaxCyl.Text.Length > 0 && Convert.ToInt16(txtSCyl.Text) > Convert.ToInt16(txtMaxCyl.Text))
                     writeInt8(getOffset((int)Offset.MaxCyl), txtSCyl.Text);
             }
 
@@ -386,7 +386,7 @@ namespace LFSTweakS20._5Z
             {
                 try
                 {
-                    procStart.StartInfo.FileName = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\LFSTweak", "slicktyrePath", null) ?? Application.StartupPath + @"\LFS_Slicktyre.exe";
+                    procStart.StartInfo.FileName = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\LFSTweak", "slicktyrePath", null) ?? Application.StartupPath + @"\LFS_Slicktyre.exe";
                     procStart.Start();
                     break;
                 }
@@ -415,7 +415,7 @@ namespace LFSTweakS20._5Z
             {
                 try
                 {
-                    procStart.StartInfo.FileName = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\LFSTweak", "lfsPath", null) ?? Application.StartupPath + @"\LFS.exe";
+                    procStart.StartInfo.FileName = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\LFSTweak", "lfsPath", null) ?? Application.StartupPath + @"\LFS.exe";
                     procStart.Start();
                     break;
                 }
@@ -575,7 +575,7 @@ namespace LFSTweakS20._5Z
         {
             if (strInt8.Length > 0)
             {
-                mem.WriteOffset(offset, BitConverter.GetBytes(Convert.ToInt16(strInt8)));
+                mem.WriteOffset(offset, new byte[] { (byte)Convert.ToInt16(strInt8) });
             }
         }
 
@@ -742,6 +742,7 @@ namespace LFSTweakS20._5Z
             //file check for unlocked lfs
             Process p = Process.GetProcessById(mem.ProcessID());
             string m=p.MainModule.FileName;
+            p.Dispose();
             if (File.Exists(Path.GetDirectoryName(m) + @"\data\misc\f1.xyz") && File.Exists(Path.GetDirectoryName(m) + @"\data\misc\f2.xyz"))
             {
                 this.errorNotice.Visible = false;

@@ -43,7 +43,7 @@ namespace Tweak.Tests
         protected void UsePresetsDirectory()
         {
             presetsDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\LFSTweak", "presetsDirectory", presetsDir);
+            Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\LFSTweak", "presetsDirectory", presetsDir);
         }
 
         protected void Open()
@@ -115,7 +115,7 @@ namespace Tweak.Tests
                 form.Dispose();
             if (presetsDir != null)
             {
-                Registry.LocalMachine.OpenSubKey(@"SOFTWARE\LFSTweak", true).DeleteValue("presetsDirectory");
+                Registry.CurrentUser.OpenSubKey(@"SOFTWARE\LFSTweak", true).DeleteValue("presetsDirectory", false);
                 Directory.Delete(presetsDir, true);
             }
             if (game != null)

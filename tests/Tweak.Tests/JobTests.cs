@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using LFSTweakS20._5Z;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Tweak.Tests
@@ -61,6 +62,7 @@ namespace Tweak.Tests
             Get<TextBox>("txtTyreF").Text = "195";
             Get<ComboBox>("txtCarType").SelectedIndex = 3;
             Get<CheckBox>("chkTurbo").Checked = true;
+            mem.WriteOffset(5812142, new byte[] { 85 });
             Click("btnApply");
 
             Assert.True(Get<Label>("lblUpdated").Visible);
@@ -68,7 +70,7 @@ namespace Tweak.Tests
             Assert.Equal(2, mem.ReadOffset(5918344, 1)[0]);
             Assert.Equal(6, mem.ReadOffset(5918355, 1)[0]);
             Assert.Equal(3f, ReadSingle(5918360));
-            Assert.Equal(new byte[] { 6, 2 }, mem.ReadOffset(5812140, 2));
+            Assert.Equal(new byte[] { 6, 2, 85 }, mem.ReadOffset(5812140, 3));
             Assert.Equal(3, mem.ReadOffset(5812116, 1)[0]);
             Assert.Equal(13, mem.ReadOffset(5812128, 1)[0]);
             Assert.Equal(4, mem.ReadOffset(5812112, 1)[0]);
@@ -195,6 +197,11 @@ namespace Tweak.Tests
 
             Assert.NotNull(CloseDialog(() => preset("short.twk").PerformClick()));
             Assert.Equal("0", Get<TextBox>("txtWeight").Text);
+
+            Registry.CurrentUser.OpenSubKey(@"SOFTWARE\LFSTweak", true).DeleteValue("presetsDirectory");
+            presets.ShowDropDown();
+            Assert.NotNull(CloseDialog(() => presets.DropDownItems[0].PerformClick()));
+            Assert.Equal(presetsDir, Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\LFSTweak", "presetsDirectory", null));
         }
 
         [Fact]
