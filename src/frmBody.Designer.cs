@@ -597,7 +597,7 @@ namespace LFSTweakS20._5Z
             }
         }
 
-        private int getOffset(object intOffset)
+        private int getOffset(int intOffset)
         {
             int[] offsets = new int[11];
             switch (selGroup)
@@ -626,10 +626,10 @@ namespace LFSTweakS20._5Z
                     offsets = Offset6;
                     break;
             }
-            return offsets[(int)intOffset];
+            return offsets[intOffset];
         }
 
-        private int getOffset2(object intOffset)
+        private int getOffset2(int intOffset)
         {
             int[] offsets = new int[13];
             switch (bodyList.SelectedIndex)
@@ -642,10 +642,10 @@ namespace LFSTweakS20._5Z
                     offsets = bOffset1;
                     break;
             }
-            return offsets[(int)intOffset];
+            return offsets[intOffset];
         }
 
-        private int getOffset3(object intOffset)
+        private int getOffset3(int intOffset)
         {
             int[] offsets = new int[13];
             switch (bodyList.SelectedIndex)
@@ -662,7 +662,7 @@ namespace LFSTweakS20._5Z
                     offsets = eOffset3;
                     break;
             }
-            return offsets[(int)intOffset];
+            return offsets[intOffset];
         }
 
         private void memUpdate()
