@@ -179,31 +179,31 @@ namespace LFSTweakS20._5Z
             writeInt8(getOffset((int)Offset.MaxGears), txtGearMax.Text);
             writeSingle(getOffset((int)Offset.MinDisp), txtMinDispl.Text);
             writeSingle(getOffset((int)Offset.MaxDisp), txtMaxDispl.Text);
-            writeSingle(getOffset2((int)bodyOffset.TyreSFront), txtTyreF.Text);
-            writeSingle(getOffset2((int)bodyOffset.TyreSRear), txtTyreR.Text);
-            writeSingle(getOffset2((int)bodyOffset.TyreWidth), txtTyreW.Text);
-            writeSingle(getOffset2((int)bodyOffset.WheelFL), txtWheelFL.Text);
-            writeSingle(getOffset2((int)bodyOffset.WheelFR), txtWheelFR.Text);
-            writeSingle(getOffset2((int)bodyOffset.WheelRL), txtWheelRL.Text);
-            writeSingle(getOffset2((int)bodyOffset.WheelRR), txtWheelRR.Text);
-            writeSingle(getOffset2((int)bodyOffset.RimHeight), txtRimH.Text);
-            writeSingle(getOffset2((int)bodyOffset.RimWidth), txtRimW.Text);
-            writeSingle(getOffset2((int)bodyOffset.WheelDistF), txtWheelDistF.Text);
-            writeSingle(getOffset2((int)bodyOffset.WheelDistR), txtWheelDistR.Text);
-            writeSingle(getOffset3((int)engineOffset.Disp), txtSDisp.Text);
-            writeSingle(getOffset3((int)engineOffset.Torque), txtSTorq.Text);
-            writeSingle(getOffset3((int)engineOffset.TurboP), txtSTurboP.Text);
-            writeSingle(getOffset3((int)engineOffset.Power), txtSPow.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.TyreSFront), txtTyreF.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.TyreSRear), txtTyreR.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.TyreWidth), txtTyreW.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.WheelFL), txtWheelFL.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.WheelFR), txtWheelFR.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.WheelRL), txtWheelRL.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.WheelRR), txtWheelRR.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.RimHeight), txtRimH.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.RimWidth), txtRimW.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.WheelDistF), txtWheelDistF.Text);
+            writeSingle(getBodyOffset((int)bodyOffset.WheelDistR), txtWheelDistR.Text);
+            writeSingle(getEngineOffset((int)engineOffset.Disp), txtSDisp.Text);
+            writeSingle(getEngineOffset((int)engineOffset.Torque), txtSTorq.Text);
+            writeSingle(getEngineOffset((int)engineOffset.TurboP), txtSTurboP.Text);
+            writeSingle(getEngineOffset((int)engineOffset.Power), txtSPow.Text);
             if (chkTurbo.Checked)
-                writeInt8(getOffset3((int)engineOffset.Turbo), "13");
+                writeInt8(getEngineOffset((int)engineOffset.Turbo), "13");
             else
-                writeInt8(getOffset3((int)engineOffset.Turbo), "12");
-            writeInt8(getOffset3((int)engineOffset.Gearbox), (txtSGearbox.SelectedIndex + 1).ToString());
-            writeInt8(getOffset3((int)engineOffset.Drive), (txtSDrive.SelectedIndex + 1).ToString());
-            writeInt8(getOffset3((int)engineOffset.Cartype), (txtCarType.SelectedIndex + 1).ToString());
+                writeInt8(getEngineOffset((int)engineOffset.Turbo), "12");
+            writeInt8(getEngineOffset((int)engineOffset.Gearbox), (txtSGearbox.SelectedIndex + 1).ToString());
+            writeInt8(getEngineOffset((int)engineOffset.Drive), (txtSDrive.SelectedIndex + 1).ToString());
+            writeInt8(getEngineOffset((int)engineOffset.Cartype), (txtCarType.SelectedIndex + 1).ToString());
             writeInt8(getOffset((int)Offset.Drive), (txtDrive.SelectedIndex + 1).ToString());
-            writeInt8(getOffset3((int)engineOffset.Cyl), txtSCyl.Text);
-            writeInt8(getOffset3((int)engineOffset.Engine), txtSEngine.SelectedIndex.ToString());
+            writeInt8(getEngineOffset((int)engineOffset.Cyl), txtSCyl.Text);
+            writeInt8(getEngineOffset((int)engineOffset.Engine), txtSEngine.SelectedIndex.ToString());
 
             if (chkMaxValues.Checked)
             {
@@ -546,7 +546,7 @@ namespace LFSTweakS20._5Z
                 offset == getOffset((int)Offset.Drive) ||
                 offset == getOffset((int)Offset.MinGears) ||
                 offset == getOffset((int)Offset.MaxGears) ||
-                offset == getOffset3((int)engineOffset.Cyl))
+                offset == getEngineOffset((int)engineOffset.Cyl))
                 tb.Text = readInt8(offset).ToString();
             else
                 tb.Text = readSingle(offset).ToString();
@@ -561,7 +561,7 @@ namespace LFSTweakS20._5Z
             }
             cb.Enabled = true;
             int value = readInt8(offset) - 1;
-            if (offset == getOffset3((int)engineOffset.Engine))
+            if (offset == getEngineOffset((int)engineOffset.Engine))
                 value++;
             if (value >= cb.Items.Count || value < 0)
             {
@@ -629,7 +629,7 @@ namespace LFSTweakS20._5Z
             return offsets[intOffset];
         }
 
-        private int getOffset2(int intOffset)
+        private int getBodyOffset(int intOffset)
         {
             int[] offsets = new int[13];
             switch (bodyList.SelectedIndex)
@@ -645,7 +645,7 @@ namespace LFSTweakS20._5Z
             return offsets[intOffset];
         }
 
-        private int getOffset3(int intOffset)
+        private int getEngineOffset(int intOffset)
         {
             int[] offsets = new int[13];
             switch (bodyList.SelectedIndex)
@@ -707,36 +707,36 @@ namespace LFSTweakS20._5Z
             setText(getOffset((int)Offset.Idle), txtIdle);
 
             //bodywork
-            setText(getOffset2((int)bodyOffset.TyreSFront), txtTyreF);
-            setText(getOffset2((int)bodyOffset.TyreSRear), txtTyreR);
-            setText(getOffset2((int)bodyOffset.TyreWidth), txtTyreW);
-            setText(getOffset2((int)bodyOffset.WheelFL), txtWheelFL);
-            setText(getOffset2((int)bodyOffset.WheelFR), txtWheelFR);
-            setText(getOffset2((int)bodyOffset.WheelRL), txtWheelRL);
-            setText(getOffset2((int)bodyOffset.WheelRR), txtWheelRR);
-            setText(getOffset2((int)bodyOffset.RimHeight), txtRimH);
-            setText(getOffset2((int)bodyOffset.RimWidth), txtRimW);
-            setText(getOffset2((int)bodyOffset.WheelDistF), txtWheelDistF);
-            setText(getOffset2((int)bodyOffset.WheelDistR), txtWheelDistR);
+            setText(getBodyOffset((int)bodyOffset.TyreSFront), txtTyreF);
+            setText(getBodyOffset((int)bodyOffset.TyreSRear), txtTyreR);
+            setText(getBodyOffset((int)bodyOffset.TyreWidth), txtTyreW);
+            setText(getBodyOffset((int)bodyOffset.WheelFL), txtWheelFL);
+            setText(getBodyOffset((int)bodyOffset.WheelFR), txtWheelFR);
+            setText(getBodyOffset((int)bodyOffset.WheelRL), txtWheelRL);
+            setText(getBodyOffset((int)bodyOffset.WheelRR), txtWheelRR);
+            setText(getBodyOffset((int)bodyOffset.RimHeight), txtRimH);
+            setText(getBodyOffset((int)bodyOffset.RimWidth), txtRimW);
+            setText(getBodyOffset((int)bodyOffset.WheelDistF), txtWheelDistF);
+            setText(getBodyOffset((int)bodyOffset.WheelDistR), txtWheelDistR);
 
             //engine
-            setText(getOffset3((int)engineOffset.Disp), txtSDisp);
-            setText(getOffset3((int)engineOffset.Torque), txtSTorq);
-            setText(getOffset3((int)engineOffset.TurboP), txtSTurboP);
-            setText(getOffset3((int)engineOffset.Power), txtSPow);
-            setText(getOffset3((int)engineOffset.Cyl), txtSCyl);
-            if (getOffset3((int)engineOffset.Turbo) == 0)
+            setText(getEngineOffset((int)engineOffset.Disp), txtSDisp);
+            setText(getEngineOffset((int)engineOffset.Torque), txtSTorq);
+            setText(getEngineOffset((int)engineOffset.TurboP), txtSTurboP);
+            setText(getEngineOffset((int)engineOffset.Power), txtSPow);
+            setText(getEngineOffset((int)engineOffset.Cyl), txtSCyl);
+            if (getEngineOffset((int)engineOffset.Turbo) == 0)
                 chkTurbo.Enabled = false;
             else
                 chkTurbo.Enabled = true;
-            if (readInt8(getOffset3((int)engineOffset.Turbo)) == 13)
+            if (readInt8(getEngineOffset((int)engineOffset.Turbo)) == 13)
                 chkTurbo.Checked = true;
             else
                 chkTurbo.Checked = false;
-            setList(getOffset3((int)engineOffset.Gearbox), txtSGearbox);
-            setList(getOffset3((int)engineOffset.Drive), txtSDrive);
-            setList(getOffset3((int)engineOffset.Cartype), txtCarType);
-            setList(getOffset3((int)engineOffset.Engine), txtSEngine);
+            setList(getEngineOffset((int)engineOffset.Gearbox), txtSGearbox);
+            setList(getEngineOffset((int)engineOffset.Drive), txtSDrive);
+            setList(getEngineOffset((int)engineOffset.Cartype), txtCarType);
+            setList(getEngineOffset((int)engineOffset.Engine), txtSEngine);
             setList(getOffset((int)Offset.Drive), txtDrive);
 
             //file check for unlocked lfs
