@@ -47,7 +47,7 @@ namespace LFSTweakS20._5Z
 
         #region eventhandlers
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmBody_Load(object sender, EventArgs e)
         {
             mem = new MemoryEdit.MemEdit("lfs");
             memUpdate();

@@ -1183,7 +1183,7 @@ namespace LFSTweakS20._5Z
             this.MaximizeBox = false;
             this.Name = "frmBody";
             this.Text = "-";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmBody_Load);
             this.frmEngine.ResumeLayout(false);
             this.frmEngine.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
