@@ -379,7 +379,7 @@ namespace LFSTweakS20._5Z
             UpdStatus();
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void slicktyreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process procStart = new Process();
             while (true)

@@ -73,8 +73,8 @@ namespace LFSTweakS20._5Z
         /// </summary>
         private System.Windows.Forms.ComboBox txtDrive;
         private System.Windows.Forms.ToolStripStatusLabel lblCartype;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem startToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem slicktyreToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lFSToolStripMenuItem;
         private System.Windows.Forms.CheckBox chkAutoSel;
         private System.Windows.Forms.TabControl tabControl1;
@@ -205,8 +205,8 @@ namespace LFSTweakS20._5Z
             this.presetsDirectoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.noneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.startToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.slicktyreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lFSToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chkAutoSel = new System.Windows.Forms.CheckBox();
@@ -570,7 +570,7 @@ namespace LFSTweakS20._5Z
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.presetsToolStripMenuItem,
-            this.toolStripMenuItem3,
+            this.startToolStripMenuItem,
             this.aboutToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -645,22 +645,22 @@ namespace LFSTweakS20._5Z
             this.noneToolStripMenuItem.Size = new System.Drawing.Size(175, 22);
             this.noneToolStripMenuItem.Text = "(none)";
             // 
-            // toolStripMenuItem3
+            // startToolStripMenuItem
             // 
-            this.toolStripMenuItem3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
+            this.startToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.slicktyreToolStripMenuItem,
             this.lFSToolStripMenuItem});
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(51, 20);
-            this.toolStripMenuItem3.Text = "Start..";
+            this.startToolStripMenuItem.Name = "startToolStripMenuItem";
+            this.startToolStripMenuItem.Size = new System.Drawing.Size(51, 20);
+            this.startToolStripMenuItem.Text = "Start..";
             // 
-            // toolStripMenuItem1
+            // slicktyreToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1)));
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(163, 22);
-            this.toolStripMenuItem1.Text = "Slicktyre";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.slicktyreToolStripMenuItem.Name = "slicktyreToolStripMenuItem";
+            this.slicktyreToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1)));
+            this.slicktyreToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.slicktyreToolStripMenuItem.Text = "Slicktyre";
+            this.slicktyreToolStripMenuItem.Click += new System.EventHandler(this.slicktyreToolStripMenuItem_Click);
             // 
             // lFSToolStripMenuItem
             // 
