@@ -495,7 +495,7 @@ namespace LFSTweakS20._5Z
                 TextReader tr = new StreamReader(file);
                 string f = tr.ReadToEnd();
                 tr.Close();
-                string[] fileLines = f.Split(new string[] { Encoding.ASCII.GetString(new byte[2] { 0x0D, 0x0A }) }, StringSplitOptions.None);
+                string[] fileLines = f.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 txtWeight.Text = fileLines[1];
                 txtGearMin.Text = fileLines[2];
                 txtGearMax.Text = fileLines[3];
@@ -549,7 +549,7 @@ namespace LFSTweakS20._5Z
                 offset == getEngineOffset((int)engineOffset.Cyl))
                 tb.Text = readInt8(offset).ToString();
             else
-                tb.Text = readSingle(offset).ToString();
+                tb.Text = readSingle(offset);
         }
 
         private void setList(int offset, ComboBox cb)
@@ -682,8 +682,7 @@ namespace LFSTweakS20._5Z
 
             string CurrentCar = System.Text.Encoding.ASCII.GetString(mem.ReadOffset(7190904, 3));
             string version = System.Text.Encoding.ASCII.GetString(mem.ReadOffset(5693284, 4));
-            byte[] b = { 0, 0, 0 };
-            if (CurrentCar == "" || CurrentCar == System.Text.Encoding.ASCII.GetString(b))
+            if (CurrentCar == "" || CurrentCar == "\0\0\0")
                 CurrentCar = "(none)";
             lblCurrentCar.Text = "Current car: " + CurrentCar;
             if (version == "0.5Z")
