@@ -681,11 +681,11 @@ namespace LFSTweakS20._5Z
 
 
             string CurrentCar = System.Text.Encoding.ASCII.GetString(mem.ReadOffset(7190904, 3));
-            string version = System.Text.Encoding.ASCII.GetString(mem.ReadOffset(5693284, 4));
+            string lfsVersion = System.Text.Encoding.ASCII.GetString(mem.ReadOffset(5693284, 4));
             if (CurrentCar == "" || CurrentCar == "\0\0\0")
                 CurrentCar = "(none)";
             lblCurrentCar.Text = "Current car: " + CurrentCar;
-            if (version == "0.5Z")
+            if (lfsVersion == "0.5Z")
             {
                 lblVersion.Text = "Version: match (0.5Z)";
             }
