@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Security.AccessControl;
-using System.Text;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
